@@ -47,6 +47,8 @@ public class TalveRelDelegate : MonoBehaviour {
 				// Only a gap of exactly one calendar day extends the consecutive count.
 				if (timeSpan < TimeSpan.FromDays(2)) {
 					GameInfo.ContinuousLaunchedDays++;
+				} else {
+					GameInfo.ContinuousLaunchedDays = 1;
 				}
 			}
 			// Must follow the gap check, which reads the previous value.
